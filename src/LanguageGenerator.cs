@@ -18,7 +18,7 @@ public class LanguageGenerator : MonoBehaviour {
         Application.LoadLevel("MainMenu");
     }
 
-    public String GetSring(String abc)
+    public String GetSring(String key)
     {
         if (LMan == null)
         {
@@ -45,6 +45,6 @@ public class LanguageGenerator : MonoBehaviour {
             PlayerPrefs.SetString("text_sale", LMan.getString("text_sale"));
         }
 
-        return LMan.getString(abc);
+        return LMan.getString(key);
     }
 }
