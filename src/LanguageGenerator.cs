@@ -34,8 +34,7 @@ public class LanguageGenerator : MonoBehaviour {
             }
 
             
-            TextAsset langDosya  = new TextAsset();
-            langDosya = (TextAsset)Resources.Load("lang", typeof(TextAsset));
+            TextAsset langDosya = (TextAsset)Resources.Load("lang", typeof(TextAsset));
 
             LMan = new Lang(langDosya.text, currentLang, false);
 
